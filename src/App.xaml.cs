@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace NoTrack
+{
+    public partial class App : Application
+    {
+    }
+}
